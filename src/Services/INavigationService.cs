@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using ZalbeVio.ViewModels;
+
+namespace ZalbeVio.Services
+{
+
+    interface INavigationService : INotifyPropertyChanged
+    {
+        bool CanGoBack { get; }
+        void GoBack();
+        bool Navigate<ViewModelBase>(System.Collections.Specialized.NameValueCollection parameters);
+    }
+}
