@@ -10,6 +10,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace ZalbeVio.Tests
@@ -51,7 +52,9 @@ namespace ZalbeVio.Tests
             using (var service = new EngineService())
             {
                 var host = Program.CreateHost(service, url);
-                host.Open();
+                // Mono deja en el hilo que abre el ServiceHost una transacción ambiente que Close da por completa
+                // y que haría fallar a SQLite en la siguiente prueba de ese hilo: se abre en un hilo propio
+                Task.Factory.StartNew(host.Open, TaskCreationOptions.LongRunning).Wait();
                 try
                 {
                     var connection = new ConnectionService();
