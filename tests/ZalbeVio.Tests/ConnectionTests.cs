@@ -45,7 +45,7 @@ namespace ZalbeVio.Tests
         }
 
         [Fact]
-        public void GetEngine_SendsTheHeaderOverWcf()
+        public async Task GetEngine_SendsTheHeaderOverWcf()
         {
             ResolveContractOnMono();
             string url = "127.0.0.1:" + FreePort();
@@ -54,7 +54,7 @@ namespace ZalbeVio.Tests
                 var host = Program.CreateHost(service, url);
                 // Mono deja en el hilo que abre el ServiceHost una transacción ambiente que Close da por completa
                 // y que haría fallar a SQLite en la siguiente prueba de ese hilo: se abre en un hilo propio
-                Task.Factory.StartNew(host.Open, TaskCreationOptions.LongRunning).Wait();
+                await Task.Factory.StartNew(host.Open, TaskCreationOptions.LongRunning);
                 try
                 {
                     var connection = new ConnectionService();
