@@ -7,7 +7,27 @@ namespace ZalbeVio.ViewModels
     /// </summary>
     internal class MessageViewModel : ViewModelBase
     {
-        public string Message { get; set; }
-        public bool IsWarning { get; set; }
+        private string message;
+        private bool isWarning;
+
+        public string Message
+        {
+            get { return this.message; }
+            set
+            {
+                this.message = value;
+                this.RaisePropertyChanged("Message");
+            }
+        }
+
+        public bool IsWarning
+        {
+            get { return this.isWarning; }
+            set
+            {
+                this.isWarning = value;
+                this.RaisePropertyChanged("IsWarning");
+            }
+        }
     }
 }
