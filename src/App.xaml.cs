@@ -1,3 +1,4 @@
+using ZalbeVio.Helpers;
 using ZalbeVio.Models;
 using ZalbeVio.Properties;
 using ZalbeVio.ViewModels;
@@ -21,7 +22,7 @@ namespace ZalbeVio
             {
                 URL = Settings.Default.URL,
                 UserAccount = Settings.Default.UserAccount,
-                Password = Settings.Default.Password,
+                Password = AppHelper.UnprotectPassword(Settings.Default.Password),
                 CompanyID = Settings.Default.CompanyID,
                 GroupID = Settings.Default.GroupID
             };

@@ -64,6 +64,7 @@ namespace ZalbeVio.Services
                 {
                     LoginTerminal terminal = AppHelper.GetInfoTerminal();
                     var result = engine.LifeSignalAccount(terminal);
+                    ((ICommunicationObject)engine).Close();
                     if (result.UpdateTerminalVersion)
                         AppHelper.UpdateCDP(DataConnection.URL);
                 }
@@ -154,7 +155,9 @@ namespace ZalbeVio.Services
                             LoginConnection loginCompany = new LoginConnection();
                             loginCompany.InfoTerminal = AppHelper.GetInfoTerminal();
 
-                            var responseCompany = await GetEngine(data).LoginCompanyAsync(loginCompany);
+                            var engine = GetEngine(data);
+                            var responseCompany = await engine.LoginCompanyAsync(loginCompany);
+                            ((ICommunicationObject)engine).Close();
                             if (!string.IsNullOrWhiteSpace(responseCompany.ErrorStr))
                             {
                                 MessageBox.Show(responseCompany.ErrorStr, Properties.Resources.About_ProductTitle,
@@ -188,7 +191,9 @@ namespace ZalbeVio.Services
             else
             {
                 LoginUser login = GetLoginUser(data);
-                return await engine.LoginAccountAsync(login);
+                var response = await engine.LoginAccountAsync(login);
+                ((ICommunicationObject)engine).Close();
+                return response;
             }
         }
 

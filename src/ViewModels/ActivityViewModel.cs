@@ -127,7 +127,17 @@ namespace ZalbeVio.ViewModels
                 this.Activity = new Activity();
 
             //Cargamos el select
-            System.Threading.Tasks.Task.Run(async () => { await this.CheckSelectCommand(); });
+            System.Threading.Tasks.Task.Run(async () =>
+            {
+                try
+                {
+                    await this.CheckSelectCommand();
+                }
+                catch (Exception ex)
+                {
+                    this.messagesService.Show(this.Title, ex, false);
+                }
+            });
 
             this.IsBusy = false;
 

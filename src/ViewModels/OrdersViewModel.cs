@@ -138,13 +138,13 @@ namespace ZalbeVio.ViewModels
                         });
                 }
                 this.Orders = orders;
-
-                this.IsBusy = false;
             }
             catch (Exception ex)
             {
                 this.messagesService.Show(this.Title, ex, true);
             }
+
+            this.IsBusy = false;
         }
 
         /// <summary>

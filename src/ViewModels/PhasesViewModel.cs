@@ -101,13 +101,13 @@ namespace ZalbeVio.ViewModels
                     }
                 }
                 this.Phases = phases;
-
-                this.IsBusy = false;
             }
             catch (Exception ex)
             {
                 this.messagesService.Show(this.Title, ex, true);
             }
+
+            this.IsBusy = false;
         }
 
         internal void SelectExecute(Phase phase)

@@ -124,13 +124,13 @@ namespace ZalbeVio.ViewModels
                         });
                 }
                 this.ProductsLine = products;
-
-                this.IsBusy = false;
             }
             catch (Exception ex)
             {
                 this.messagesService.Show(this.Title, ex, true);
             }
+
+            this.IsBusy = false;
         }
 
         internal void SelectedExecute(Product product)

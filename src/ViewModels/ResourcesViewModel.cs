@@ -128,13 +128,13 @@ namespace ZalbeVio.ViewModels
                     foreach (DataRow dr in ds.Tables[0].Rows)
                         items.Add(this.Create(Aliquo.Core.Convert.ValueToString(dr["Codigo"]), Aliquo.Core.Convert.ValueToString(dr["Nombre"])));
                 this.Items = items;
-
-                this.IsBusy = false;
             }
             catch (Exception ex)
             {
                 this.messagesService.Show(this.Title, ex, true);
             }
+
+            this.IsBusy = false;
         }
 
         internal async void SelectExecuteAsync()

@@ -1,4 +1,5 @@
 using Aliquo.Core.Access;
+using ZalbeVio.Helpers;
 using ZalbeVio.Models;
 using ZalbeVio.Properties;
 using ZalbeVio.Services;
@@ -120,7 +121,7 @@ namespace ZalbeVio.ViewModels
                 //Se guarda la conexión para el próximo inicio
                 Settings.Default.URL = data.URL;
                 Settings.Default.UserAccount = data.UserAccount;
-                Settings.Default.Password = data.Password;
+                Settings.Default.Password = AppHelper.ProtectPassword(data.Password);
                 Settings.Default.CompanyID = data.CompanyID;
                 Settings.Default.GroupID = data.GroupID;
                 Settings.Default.Save();

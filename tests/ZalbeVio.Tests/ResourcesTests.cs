@@ -1,6 +1,8 @@
 using Aliquo.Core;
 using ZalbeVio.Models;
+using ZalbeVio.Services;
 using ZalbeVio.ViewModels;
+using ZalbeVio.ViewModels.Base;
 using Xunit;
 
 namespace ZalbeVio.Tests
@@ -60,6 +62,24 @@ namespace ZalbeVio.Tests
             Assert.Equal("M02", activity.Machine.Code);
             Assert.Equal("E01", activity.Employee.Code);
             Assert.Equal(5, activity.Phase.MachineLineId);
+        }
+
+        [Fact]
+        public void LoadWithoutConnection_ShowsTheErrorAndEndsBusy()
+        {
+            //Sin conexión guardada GetEngine no da cliente: la carga de cada pantalla falla
+            var connection = new ConnectionService();
+            var parameters = Screens.Parameters("activity", new Activity { Order = Screens.Order1 });
+            foreach (ViewModelBase vm in new ViewModelBase[] {
+                new EmployeesViewModel(connection, this.screens.Navigation, this.screens.Messages),
+                new OrdersViewModel(connection, this.screens.Navigation, this.screens.Messages),
+                new PhasesViewModel(connection, this.screens.Navigation, this.screens.Messages),
+                new ProductsViewModel(connection, this.screens.Navigation, this.screens.Messages) })
+            {
+                vm.Initialize(parameters);
+                Wait.For(() => !vm.IsBusy);
+            }
+            Assert.Equal(4, this.screens.Messages.Messages.Count);
         }
     }
 }

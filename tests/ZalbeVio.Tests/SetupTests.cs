@@ -1,3 +1,4 @@
+using ZalbeVio.Helpers;
 using ZalbeVio.Properties;
 using ZalbeVio.ViewModels;
 using Xunit;
@@ -33,6 +34,9 @@ namespace ZalbeVio.Tests
             Assert.Equal("Pedro Operario", this.screens.Connection.DataConnection.UserName);
             Assert.Equal(2, Settings.Default.GroupID);
             Assert.Equal("operario", Settings.Default.UserAccount);
+            //La contraseña se guarda cifrada y el inicio la recupera
+            Assert.NotEqual("zalbe", Settings.Default.Password);
+            Assert.Equal("zalbe", AppHelper.UnprotectPassword(Settings.Default.Password));
         }
 
         [Fact]
