@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Networking = Aliquo.Core.Models;
+using Aliquo.Core.Models;
 
 namespace ZalbeVio.Models {
     class Activity {
@@ -12,7 +12,7 @@ namespace ZalbeVio.Models {
         public Machine Machine { get; set; }
         public Order Order { get; set; }
         public Phase Phase { get; set; }
-        //list para work en curso
-        public List<Networking.ProductionActivity> ActivitiesPending { get; set; }
+        //Lista de actividades en curso
+        public List<ProductionActivity> ActivitiesPending { get; set; }
     }
 }
