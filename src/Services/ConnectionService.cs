@@ -14,13 +14,13 @@ namespace ZalbeVio.Services
 {
     internal class ConnectionService : IConnectionService
     {
-        #region Variablesform
+        #region Variables
 
         private bool hasConnection;
         private DataConnection dataConnection;
         private System.Timers.Timer timerSignal;
 
-        #endregion Variablesform
+        #endregion Variables
 
         #region Propiedades
 

@@ -8,6 +8,6 @@ namespace ZalbeVio.Services
     {
         bool CanGoBack { get; }
         void GoBack();
-        bool Navigate<ViewModelBase>(System.Collections.Specialized.NameValueCollection parameters);
+        bool Navigate<TViewModelBase>(System.Collections.Specialized.NameValueCollection parameters);
     }
 }

@@ -151,9 +151,9 @@ namespace ZalbeVio.Services
                   }
 
                   //We initialize the view model of the new view with the parameters
-                  var frame = e.Content as FrameworkElement;
-                  if (frame != null)
-                        ((ViewModelBase)frame.DataContext)?.Initialize(parameters);
+                  var page = e.Content as FrameworkElement;
+                  if (page != null)
+                        ((ViewModelBase)page.DataContext)?.Initialize(parameters);
 
                   RaisePropertyChanged("CanGoBack");
             }
