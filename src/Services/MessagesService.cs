@@ -67,8 +67,7 @@ namespace ZalbeVio.Services
                 details = string.Format("{0}\n{2}\n{3}", exception.Message, Environment.NewLine, exception.InnerException.StackTrace, exception.StackTrace);
             }
 
-            NameValueCollection nameValueCollection;
-            nameValueCollection = new NameValueCollection()
+            var nameValueCollection = new NameValueCollection()
             {
                 { "title", title },
                 { "message", message },
@@ -81,8 +80,7 @@ namespace ZalbeVio.Services
 
         private Exception ConvertFaultException(Exception exception)
         {
-            FaultException<HandledFault> faultException;
-            faultException = exception as FaultException<HandledFault>;
+            var faultException = exception as FaultException<HandledFault>;
             if (faultException != null)
                 return new HandledException(faultException.Detail);
             else

@@ -150,10 +150,9 @@ namespace ZalbeVio.ViewModels
         {
             if (!this.Started && this.Activity != null && this.Activity.Phase != null)
             {
-                Int64 firstLine = -1;
                 ProductionLineType typeLine = this.Activity.Type == ProductionActivityType.Operativo ? ProductionLineType.Maquina : ProductionLineType.Empleado;
 
-                firstLine = await EngineHelper.GetFirstProductionLineIdAsync(this.connectionService.GetEngine(), typeLine, this.Activity.Phase.ProductionLineId);
+                Int64 firstLine = await EngineHelper.GetFirstProductionLineIdAsync(this.connectionService.GetEngine(), typeLine, this.Activity.Phase.ProductionLineId);
                 if (firstLine > 0)
                     if (typeLine == ProductionLineType.Empleado)
                     {
