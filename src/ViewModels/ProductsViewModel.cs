@@ -94,7 +94,7 @@ namespace ZalbeVio.ViewModels
             {
                 var engine = this.connectionService.GetEngine();
 
-                String columns = "Articulos.Codigo, Articulos.Nombre, (Orden.Cantidad - isnull(Orden.CantidadFabricada, 0) - isnull((SELECT sum(Cantidad*RelacionUdBasica) FROM Lineas_Logistica WHERE IdOrdenFab=Orden.Id anD IdOrdenFabLinea is null), 0)) AS Pendiente";
+                String columns = "Articulos.Codigo, Articulos.Nombre, (Orden.Cantidad - isnull(Orden.CantidadFabricada, 0) - isnull((SELECT sum(Cantidad*RelacionUdBasica) FROM Lineas_Logistica WHERE IdOrdenFab=Orden.Id AND IdOrdenFabLinea is null), 0)) AS Pendiente";
                 String filter = "Orden.Id={0} AND (Articulos.RequiereNumSerie<>'N' OR Articulos.RequiereLote<>'N' OR Articulos.RequiereReferencia<>'N')";
                 var dsOrder = await engine.GetDataSetAsync("OrdenesFabricacion AS Orden INNER JOIN Articulos ON Articulos.Codigo = Orden.CodProductoTerminado", columns, String.Format(filter, this.Activity.Order.Id), null, null, 0, false);
                 if (Aliquo.Core.Data.ExistRows(dsOrder))
