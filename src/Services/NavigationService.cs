@@ -83,7 +83,7 @@ namespace ZalbeVio.Services
                   try
                   {
                         // Se registran todas las vistas disponibles en la aplicación en el Diccionario ViewModelRouting
-                        // De manera que, com métodod principal, reciba un tipo y se navegue a la vista que corresponda.
+                        // De manera que, como método principal, reciba un tipo y se navegue a la vista que corresponda.
                         if (ViewModelRouting.ContainsKey(typeof(TViewModelBase)))  // Primero vemos si la página está registrada
                         {
                               var url = ViewModelRouting[typeof(TViewModelBase)]; // Cogemos la URL de la página
